@@ -1,0 +1,74 @@
+using System;
+using System.Collections.Generic;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnhollowerRuntimeLib;
+using UnityEngine;
+
+namespace FMOD;
+
+public sealed class FILE_SEEK_CALLBACK : Il2CppSystem.MulticastDelegate
+{
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_RESULT_IntPtr_UInt32_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_IntPtr_UInt32_IntPtr_AsyncCallback_Object_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_RESULT_IAsyncResult_0;
+
+	[CallerCount(1)]
+	public unsafe RESULT EndInvoke(Il2CppSystem.IAsyncResult result)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IntPtr exception = default(IntPtr);
+		IntPtr* arguments = stackalloc IntPtr[1];
+		*arguments = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)result);
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_RESULT_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(RESULT*)(IntPtr)IL2CPP.il2cpp_object_unbox(returnValue);
+	}
+
+	public FILE_SEEK_CALLBACK(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	static FILE_SEEK_CALLBACK()
+	{
+		Il2CppClassPointerStore<FILE_SEEK_CALLBACK>.NativeClassPtr = IL2CPP.GetIl2CppClass("FMODUnity.dll", "FMOD", "FILE_SEEK_CALLBACK");
+		NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FILE_SEEK_CALLBACK>.NativeClassPtr, 100663348);
+		NativeMethodInfoPtr_Invoke_Public_Virtual_New_RESULT_IntPtr_UInt32_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FILE_SEEK_CALLBACK>.NativeClassPtr, 100663349);
+		NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_IntPtr_UInt32_IntPtr_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FILE_SEEK_CALLBACK>.NativeClassPtr, 100663350);
+		NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_RESULT_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FILE_SEEK_CALLBACK>.NativeClassPtr, 100663351);
+	}
+
+	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+	public static Il2CppSystem.Type Il2CppType
+	{
+		get
+		{
+			return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<FILE_SEEK_CALLBACK>.NativeClassPtr));
+		}
+	}
+
+	public static implicit operator FILE_SEEK_CALLBACK(Func<IntPtr, uint, IntPtr, RESULT> function)
+	{
+		return DelegateSupport.ConvertDelegate<FILE_SEEK_CALLBACK>((Delegate)function);
+	}
+
+	public static FILE_SEEK_CALLBACK operator +(FILE_SEEK_CALLBACK left, FILE_SEEK_CALLBACK right)
+	{
+		return ((Il2CppObjectBase)Il2CppSystem.Delegate.Combine((Il2CppSystem.Delegate)(object)left, (Il2CppSystem.Delegate)(object)right)).Cast<FILE_SEEK_CALLBACK>();
+	}
+
+	public static FILE_SEEK_CALLBACK operator -(FILE_SEEK_CALLBACK left, FILE_SEEK_CALLBACK right)
+	{
+		Il2CppSystem.Delegate remaining = Il2CppSystem.Delegate.Remove((Il2CppSystem.Delegate)(object)left, (Il2CppSystem.Delegate)(object)right);
+		if (remaining != null)
+		{
+			remaining = ((Il2CppObjectBase)remaining).Cast<FILE_SEEK_CALLBACK>();
+		}
+		return (FILE_SEEK_CALLBACK)(object)remaining;
+	}
+}

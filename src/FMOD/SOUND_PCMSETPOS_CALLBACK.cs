@@ -1,0 +1,74 @@
+using System;
+using System.Collections.Generic;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnhollowerRuntimeLib;
+using UnityEngine;
+
+namespace FMOD;
+
+public sealed class SOUND_PCMSETPOS_CALLBACK : Il2CppSystem.MulticastDelegate
+{
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_RESULT_IntPtr_Int32_UInt32_TIMEUNIT_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_IntPtr_Int32_UInt32_TIMEUNIT_AsyncCallback_Object_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_RESULT_IAsyncResult_0;
+
+	[CallerCount(1)]
+	public unsafe RESULT EndInvoke(Il2CppSystem.IAsyncResult result)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IntPtr exception = default(IntPtr);
+		IntPtr* arguments = stackalloc IntPtr[1];
+		*arguments = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)result);
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_RESULT_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(RESULT*)(IntPtr)IL2CPP.il2cpp_object_unbox(returnValue);
+	}
+
+	public SOUND_PCMSETPOS_CALLBACK(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	static SOUND_PCMSETPOS_CALLBACK()
+	{
+		Il2CppClassPointerStore<SOUND_PCMSETPOS_CALLBACK>.NativeClassPtr = IL2CPP.GetIl2CppClass("FMODUnity.dll", "FMOD", "SOUND_PCMSETPOS_CALLBACK");
+		NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SOUND_PCMSETPOS_CALLBACK>.NativeClassPtr, 100663332);
+		NativeMethodInfoPtr_Invoke_Public_Virtual_New_RESULT_IntPtr_Int32_UInt32_TIMEUNIT_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SOUND_PCMSETPOS_CALLBACK>.NativeClassPtr, 100663333);
+		NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_IntPtr_Int32_UInt32_TIMEUNIT_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SOUND_PCMSETPOS_CALLBACK>.NativeClassPtr, 100663334);
+		NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_RESULT_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SOUND_PCMSETPOS_CALLBACK>.NativeClassPtr, 100663335);
+	}
+
+	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+	public static Il2CppSystem.Type Il2CppType
+	{
+		get
+		{
+			return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<SOUND_PCMSETPOS_CALLBACK>.NativeClassPtr));
+		}
+	}
+
+	public static implicit operator SOUND_PCMSETPOS_CALLBACK(Func<IntPtr, int, uint, TIMEUNIT, RESULT> function)
+	{
+		return DelegateSupport.ConvertDelegate<SOUND_PCMSETPOS_CALLBACK>((Delegate)function);
+	}
+
+	public static SOUND_PCMSETPOS_CALLBACK operator +(SOUND_PCMSETPOS_CALLBACK left, SOUND_PCMSETPOS_CALLBACK right)
+	{
+		return ((Il2CppObjectBase)Il2CppSystem.Delegate.Combine((Il2CppSystem.Delegate)(object)left, (Il2CppSystem.Delegate)(object)right)).Cast<SOUND_PCMSETPOS_CALLBACK>();
+	}
+
+	public static SOUND_PCMSETPOS_CALLBACK operator -(SOUND_PCMSETPOS_CALLBACK left, SOUND_PCMSETPOS_CALLBACK right)
+	{
+		Il2CppSystem.Delegate remaining = Il2CppSystem.Delegate.Remove((Il2CppSystem.Delegate)(object)left, (Il2CppSystem.Delegate)(object)right);
+		if (remaining != null)
+		{
+			remaining = ((Il2CppObjectBase)remaining).Cast<SOUND_PCMSETPOS_CALLBACK>();
+		}
+		return (SOUND_PCMSETPOS_CALLBACK)(object)remaining;
+	}
+}
