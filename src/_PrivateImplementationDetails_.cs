@@ -48,7 +48,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 
     private static readonly IntPtr NativeFieldInfoPtr_0D24615A655FE4745F683103DE8931F017D0756BF86517167BE478D78A22C87F;
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 12)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=12")]
     public struct ValueTypeNPrivateSealedUnique
     {

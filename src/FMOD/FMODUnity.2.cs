@@ -147,7 +147,7 @@ namespace FMOD
 
         public static implicit operator DSP_ALLOC_FUNC(Func<uint, MEMORY_TYPE, IntPtr, IntPtr> a)
         {
-            return UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<DSP_ALLOC_FUNC>((System.Delegate) a);
+            return UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<DSP_ALLOC_FUNC>((global::System.Delegate) a);
         }
 
         public static DSP_ALLOC_FUNC operator +(DSP_ALLOC_FUNC a, DSP_ALLOC_FUNC b)
@@ -210,7 +210,7 @@ namespace FMOD
 
         public static implicit operator DSP_REALLOC_FUNC(Func<IntPtr, uint, MEMORY_TYPE, IntPtr, IntPtr> a)
         {
-            return UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<DSP_REALLOC_FUNC>((System.Delegate) a);
+            return UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<DSP_REALLOC_FUNC>((global::System.Delegate) a);
         }
 
         public static DSP_REALLOC_FUNC operator +(DSP_REALLOC_FUNC a, DSP_REALLOC_FUNC b)
@@ -272,7 +272,7 @@ namespace FMOD
 
         public static implicit operator DSP_FREE_FUNC(Action<IntPtr, MEMORY_TYPE, IntPtr> a)
         {
-            return UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<DSP_FREE_FUNC>((System.Delegate) a);
+            return UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<DSP_FREE_FUNC>((global::System.Delegate) a);
         }
 
         public static DSP_FREE_FUNC operator +(DSP_FREE_FUNC a, DSP_FREE_FUNC b)
@@ -334,7 +334,7 @@ namespace FMOD
 
         public static implicit operator DSP_LOG_FUNC(Action<DEBUG_FLAGS, IntPtr, int, IntPtr, IntPtr> a)
         {
-            return UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<DSP_LOG_FUNC>((System.Delegate) a);
+            return UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<DSP_LOG_FUNC>((global::System.Delegate) a);
         }
 
         public static DSP_LOG_FUNC operator +(DSP_LOG_FUNC a, DSP_LOG_FUNC b)

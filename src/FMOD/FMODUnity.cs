@@ -28,6 +28,15 @@ namespace FMOD
         [FieldOffset(8)]
         public float z;
 
+        static VECTOR()
+        {
+            Il2CppClassPointerStore<VECTOR>.NativeClassPtr = IL2CPP.GetIl2CppClass("FMODUnity.dll", "FMOD", "VECTOR");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VECTOR>.NativeClassPtr);
+            NativeFieldInfoPtr_x = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VECTOR>.NativeClassPtr, "x");
+            NativeFieldInfoPtr_y = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VECTOR>.NativeClassPtr, "y");
+            NativeFieldInfoPtr_z = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VECTOR>.NativeClassPtr, "z");
+        }
+
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public static Il2CppSystem.Type Il2CppType
         {
@@ -58,6 +67,16 @@ namespace FMOD
         public FMOD.VECTOR forward;
         [FieldOffset(36)]
         public FMOD.VECTOR up;
+
+        static ATTRIBUTES_3D()
+        {
+            Il2CppClassPointerStore<ATTRIBUTES_3D>.NativeClassPtr = IL2CPP.GetIl2CppClass("FMODUnity.dll", "FMOD", "ATTRIBUTES_3D");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ATTRIBUTES_3D>.NativeClassPtr);
+            NativeFieldInfoPtr_position = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ATTRIBUTES_3D>.NativeClassPtr, "position");
+            NativeFieldInfoPtr_velocity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ATTRIBUTES_3D>.NativeClassPtr, "velocity");
+            NativeFieldInfoPtr_forward = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ATTRIBUTES_3D>.NativeClassPtr, "forward");
+            NativeFieldInfoPtr_up = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ATTRIBUTES_3D>.NativeClassPtr, "up");
+        }
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public static Il2CppSystem.Type Il2CppType
@@ -95,6 +114,18 @@ namespace FMOD
         public float convolution1;
         [FieldOffset(20)]
         public float convolution2;
+
+        static CPU_USAGE()
+        {
+            Il2CppClassPointerStore<CPU_USAGE>.NativeClassPtr = IL2CPP.GetIl2CppClass("FMODUnity.dll", "FMOD", "CPU_USAGE");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CPU_USAGE>.NativeClassPtr);
+            NativeFieldInfoPtr_dsp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CPU_USAGE>.NativeClassPtr, "dsp");
+            NativeFieldInfoPtr_stream = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CPU_USAGE>.NativeClassPtr, "stream");
+            NativeFieldInfoPtr_geometry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CPU_USAGE>.NativeClassPtr, "geometry");
+            NativeFieldInfoPtr_update = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CPU_USAGE>.NativeClassPtr, "update");
+            NativeFieldInfoPtr_convolution1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CPU_USAGE>.NativeClassPtr, "convolution1");
+            NativeFieldInfoPtr_convolution2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CPU_USAGE>.NativeClassPtr, "convolution2");
+        }
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public static Il2CppSystem.Type Il2CppType

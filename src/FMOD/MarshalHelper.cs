@@ -19,7 +19,7 @@ namespace FMOD
 
         [UnhollowerBaseLib.Attributes.CallerCount(7)]
         [UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 217521, RefRangeEnd = 217528, XrefRangeStart = 217517, XrefRangeEnd = 217521, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe System.Int32 SizeOf(Il2CppSystem.Type t)
+        public static unsafe global::System.Int32 SizeOf(Il2CppSystem.Type t)
         {
             IntPtr exception = default;
             // A one-slot argument array on the stack, matching SizeOf's single parameter and

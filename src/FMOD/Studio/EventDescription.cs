@@ -224,7 +224,7 @@ namespace FMOD.Studio
 		/// Obsolete without the error flag, so any use still compiles but produces a warning that
 		/// carries this message.
 		/// </summary>
-		[System.Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		[global::System.Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public static Il2CppSystem.Type Il2CppType
 		{
 			// Reading this property first triggers the static constructor, so the class pointer is
