@@ -2,11 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Loader;
 using FMOD.Studio;
 using FMODUnity;
 using StandIn;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using UnityEngine;
 using Xunit;
 
 namespace FMODUnity.Tests;
@@ -129,5 +131,89 @@ public class EmitterTests
             "IsActive", "MaxDistance", "StopInstance", "OnDestroy", "OnApplicationQuit" }, calls);
         var error = Assert.Throws<Il2CppException>(() => emitter.Stop());
         Assert.Equal("instance is not valid", error.Message);
+    }
+
+    [Fact]
+    public void UnityMessagesReachTheGameOnThatObject()
+    {
+        var emitter = new StudioEventEmitter();
+        var handler = new EventHandler(emitter.Pointer);
+        IntPtr handlerClass = Il2CppClassPointerStore<EventHandler>.NativeClassPtr;
+        var calls = new List<(int, IntPtr)>();
+        for (int token = 100664953; token <= 100664966; token++)
+        {
+            int message = token;
+            Game.On(handlerClass, token, (self, args) =>
+            {
+                Assert.Equal(emitter.Pointer, self);
+                calls.Add((message, message is >= 100664955 and <= 100664958 ? args[0] : IntPtr.Zero));
+                return IntPtr.Zero;
+            });
+        }
+        Game.On(handlerClass, 100664951, (self, args) => throw new InvalidOperationException("base Start ran"));
+        Game.Override(EmitterClass, handlerClass, 100664951, (self, args) => { calls.Add((1, self)); return IntPtr.Zero; });
+        Game.Override(EmitterClass, handlerClass, 100664952, (self, args) => { calls.Add((2, self)); return IntPtr.Zero; });
+        var collider = new Collider(Game.New(Game.Class("UnityEngine", "Collider", "UnityEngine.PhysicsModule.dll")));
+        var collider2D = new Collider2D(Game.New(Game.Class("UnityEngine", "Collider2D", "UnityEngine.Physics2DModule.dll")));
+
+        handler.Start();
+        handler.OnDestroy();
+        handler.OnEnable();
+        handler.OnDisable();
+        handler.OnTriggerEnter(collider);
+        handler.OnTriggerExit(null);
+        handler.OnTriggerEnter2D(collider2D);
+        handler.OnTriggerExit2D(null);
+        handler.OnCollisionEnter();
+        handler.OnCollisionExit();
+        handler.OnCollisionEnter2D();
+        handler.OnCollisionExit2D();
+        handler.OnMouseEnter();
+        handler.OnMouseExit();
+        handler.OnMouseDown();
+        handler.OnMouseUp();
+
+        var expected = new List<(int, IntPtr)> { (1, emitter.Pointer), (2, emitter.Pointer) };
+        for (int token = 100664953; token <= 100664966; token++)
+            expected.Add((token, token == 100664955 ? collider.Pointer : token == 100664957 ? collider2D.Pointer : IntPtr.Zero));
+        Assert.Equal(expected, calls);
+    }
+
+    [Fact]
+    public void ParameterMatchersGiveTheGamesAnswer()
+    {
+        IntPtr byName = Il2CppClassPointerStore<StudioEventEmitter.__c__DisplayClass37_0>.NativeClassPtr;
+        IntPtr byId = Il2CppClassPointerStore<StudioEventEmitter.__c__DisplayClass38_0>.NativeClassPtr;
+        Game.On(byName, 100665316, (self, args) => { new StudioEventEmitter.__c__DisplayClass37_0(self).name = "unset"; return IntPtr.Zero; });
+        Game.On(byName, 100665317, (self, args) =>
+            Game.Box(new ParamRef(args[0]).Name == new StudioEventEmitter.__c__DisplayClass37_0(self).name));
+        Game.On(byId, 100665319, (self, args) =>
+            Game.Box(new ParamRef(args[0]).ID.data2 == new StudioEventEmitter.__c__DisplayClass38_0(self).id.data2));
+
+        var nameMatcher = new StudioEventEmitter.__c__DisplayClass37_0();
+        Assert.Equal("unset", nameMatcher.name);
+        nameMatcher.name = "Intensity";
+        var idMatcher = new StudioEventEmitter.__c__DisplayClass38_0 { id = new PARAMETER_ID { data1 = 1, data2 = 7 } };
+        var intensity = new ParamRef { Name = "Intensity", ID = new PARAMETER_ID { data1 = 1, data2 = 7 } };
+        var other = new ParamRef { Name = "Distance", ID = new PARAMETER_ID { data1 = 1, data2 = 8 } };
+        Assert.Equal("Intensity", new StudioEventEmitter.__c__DisplayClass37_0(nameMatcher.Pointer).name);
+        Assert.Equal(7u, new StudioEventEmitter.__c__DisplayClass38_0(idMatcher.Pointer).id.data2);
+        Assert.True(nameMatcher._SetParameter_b__0(intensity));
+        Assert.False(nameMatcher._SetParameter_b__0(other));
+        Assert.True(idMatcher._SetParameter_b__0(intensity));
+        Assert.False(idMatcher._SetParameter_b__0(other));
+    }
+
+    [Fact]
+    public void MatcherClassesAreNestedInTheEmitterWhenTouchedFirst()
+    {
+        var context = new AssemblyLoadContext("untouched", isCollectible: true);
+        Assembly library = context.LoadFromAssemblyPath(typeof(StudioEventEmitter).Assembly.Location);
+        foreach (string matcher in new[] { "__c__DisplayClass37_0", "__c__DisplayClass38_0" })
+        {
+            var type = (Il2CppSystem.Type)library.GetType("FMODUnity.StudioEventEmitter+" + matcher).GetProperty("Il2CppType").GetValue(null);
+            Assert.Equal("FMODUnity.StudioEventEmitter/<>c__DisplayClass" + matcher[^4..], type.FullName);
+        }
+        context.Unload();
     }
 }
