@@ -387,7 +387,7 @@ namespace UnhollowerBaseLib
         {
         }
 
-        public Il2CppStructArray(T[] array) : this(array.Length)
+        public Il2CppStructArray(T[] array) : this((long)array.Length)
         {
             for (int i = 0; i < array.Length; i++)
                 this[i] = array[i];
