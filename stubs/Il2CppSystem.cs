@@ -104,11 +104,7 @@ namespace Il2CppSystem
         /// <summary>The native class this Type stands for.</summary>
         public IntPtr ClassPointer => IL2CPP.ClassOfType(*HandleSlot(Pointer)).Pointer;
 
-        public string Name => IL2CPP.ClassOfType(*HandleSlot(Pointer)).Name;
-
         public string FullName => IL2CPP.ClassOfType(*HandleSlot(Pointer)).FullName;
-
-        public override string ToString() => FullName;
     }
 
     /// <summary>A native delegate: the managed functions it runs are kept in its own field.</summary>
@@ -131,12 +127,9 @@ namespace Il2CppSystem
         /// <summary>The managed functions of a native delegate, in the order they run.</summary>
         public static global::System.Delegate[] FunctionsOf(IntPtr del)
         {
-            IntPtr handle = *FunctionsSlot(Il2CppObjectBaseCheck(del));
+            IntPtr handle = *FunctionsSlot(Il2CppObjectBase.CheckNotNull(del));
             return handle == IntPtr.Zero ? global::System.Array.Empty<global::System.Delegate>() : (global::System.Delegate[])GCHandle.FromIntPtr(handle).Target;
         }
-
-        private static IntPtr Il2CppObjectBaseCheck(IntPtr del) =>
-            del != IntPtr.Zero ? del : throw new NullReferenceException("the delegate is null");
 
         /// <summary>Makes a native delegate of the given class that runs these functions.</summary>
         public static IntPtr NewNative(IntPtr klass, global::System.Delegate[] functions)

@@ -26,14 +26,12 @@ namespace UnhollowerBaseLib
         public NativeArgs(void** slots) { this.slots = slots; }
 
         public IntPtr this[int index] => (IntPtr)slots[index];
-
-        public T Value<T>(int index) where T : unmanaged => *(T*)slots[index];
     }
 
     public static unsafe class IL2CPP
     {
         /// <summary>Every object starts with its class pointer; field slots follow the header.</summary>
-        public const int HeaderSize = 16;
+        internal const int HeaderSize = 16;
         private const int SlotSize = 64;
         private const int MaxFields = 512;
         /// <summary>An array holds its length at offset 24 and its elements from offset 32.</summary>
@@ -332,11 +330,8 @@ namespace UnhollowerBaseLib
     /// <summary>A native exception, raised in managed code with the native message.</summary>
     public class Il2CppException : Exception
     {
-        public IntPtr Il2CppExceptionPtr { get; }
-
         public Il2CppException(IntPtr exception) : base(MessageOf(exception))
         {
-            Il2CppExceptionPtr = exception;
         }
 
         private static IntPtr MessageField =>
