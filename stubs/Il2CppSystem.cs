@@ -82,7 +82,7 @@ namespace Il2CppSystem
         {
         }
 
-        private static IntPtr* HandleSlot(IntPtr type) => (IntPtr*)(type + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handle));
+        private static IntPtr* HandleSlot(IntPtr type) => (IntPtr*)IL2CPP.FieldAddress(type, NativeFieldInfoPtr_handle);
 
         public static Type internal_from_handle(IntPtr handle)
         {
@@ -122,7 +122,7 @@ namespace Il2CppSystem
         {
         }
 
-        private static IntPtr* FunctionsSlot(IntPtr del) => (IntPtr*)(del + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_functions));
+        private static IntPtr* FunctionsSlot(IntPtr del) => (IntPtr*)IL2CPP.FieldAddress(del, NativeFieldInfoPtr_functions);
 
         /// <summary>The managed functions of a native delegate, in the order they run.</summary>
         public static global::System.Delegate[] FunctionsOf(IntPtr del)
@@ -203,12 +203,12 @@ namespace Il2CppSystem.Collections.Generic
         {
         }
 
-        private IntPtr* Items => (IntPtr*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__items));
+        private IntPtr* Items => (IntPtr*)IL2CPP.FieldAddress(Pointer, NativeFieldInfoPtr__items);
 
         public int Count
         {
-            get => *(int*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__size));
-            private set => *(int*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__size)) = value;
+            get => *(int*)IL2CPP.FieldAddress(Pointer, NativeFieldInfoPtr__size);
+            private set => *(int*)IL2CPP.FieldAddress(Pointer, NativeFieldInfoPtr__size) = value;
         }
 
         private int Capacity => *Items == IntPtr.Zero ? 0 : (int)*(long*)(*Items + IL2CPP.ArrayLengthOffset);
@@ -241,7 +241,7 @@ namespace Il2CppSystem.Collections.Generic
             if (Count == Capacity)
             {
                 int capacity = Math.Max(4, Capacity * 2);
-                IntPtr items = IL2CPP.NewArray(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", typeof(T).Name + "[]"), capacity, ElementSize);
+                IntPtr items = IL2CPP.NewArray(typeof(T), capacity, ElementSize);
                 if (Count > 0)
                     Buffer.MemoryCopy((void*)(*Items + IL2CPP.ArrayDataOffset), (void*)(items + IL2CPP.ArrayDataOffset), (long)capacity * ElementSize, (long)Count * ElementSize);
                 *Items = items;

@@ -166,10 +166,13 @@ namespace UnhollowerBaseLib
             return obj;
         }
 
-        internal static IntPtr NewArray(IntPtr klass, long length, int elementSize)
+        /// <summary>The address of a field on a native object.</summary>
+        internal static IntPtr FieldAddress(IntPtr obj, IntPtr field) => obj + (int)il2cpp_field_get_offset(field);
+
+        internal static IntPtr NewArray(Type elementType, long length, int elementSize)
         {
             IntPtr array = Alloc(ArrayDataOffset + (int)length * elementSize);
-            *(IntPtr*)array = klass;
+            *(IntPtr*)array = GetIl2CppClass("mscorlib.dll", "System", elementType.Name + "[]");
             *(long*)(array + ArrayLengthOffset) = length;
             return array;
         }
@@ -338,12 +341,12 @@ namespace UnhollowerBaseLib
             IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppSystem.Exception>.NativeClassPtr, "_message");
 
         private static unsafe string MessageOf(IntPtr exception) =>
-            IL2CPP.Il2CppStringToManaged(*(IntPtr*)(exception + (int)IL2CPP.il2cpp_field_get_offset(MessageField)));
+            IL2CPP.Il2CppStringToManaged(*(IntPtr*)IL2CPP.FieldAddress(exception, MessageField));
 
         internal static unsafe IntPtr NewNative(string message)
         {
             IntPtr exception = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Exception>.NativeClassPtr);
-            *(IntPtr*)(exception + (int)IL2CPP.il2cpp_field_get_offset(MessageField)) = IL2CPP.ManagedStringToIl2Cpp(message);
+            *(IntPtr*)IL2CPP.FieldAddress(exception, MessageField) = IL2CPP.ManagedStringToIl2Cpp(message);
             return exception;
         }
 
@@ -362,7 +365,7 @@ namespace UnhollowerBaseLib
         }
 
         protected static IntPtr Allocate(long length, int elementSize) =>
-            IL2CPP.NewArray(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", typeof(T).Name + "[]"), length, elementSize);
+            IL2CPP.NewArray(typeof(T), length, elementSize);
 
         public int Length => (int)*(long*)(Pointer + IL2CPP.ArrayLengthOffset);
 
