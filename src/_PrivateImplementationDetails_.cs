@@ -1,9 +1,9 @@
 /*
  * Gives managed code read access to one static field of the native <PrivateImplementationDetails>
  * class, whose type is the nested ValueTypeNPrivateSealedUnique struct. The outer static
- * constructor resolves the class and caches the field handle. Unlike the other proxies here, it
- * does not force class initialisation. The property f copies the field's current value into a
- * local struct by address.
+ * constructor resolves the class, forces its initialisation as the other proxies here do, and
+ * caches the field handle. The property f copies the field's current value into a local struct by
+ * address.
  */
 using System;
 using System.Runtime.InteropServices;
@@ -43,6 +43,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     {
         // The namespace argument is empty because the native class sits in the global namespace.
         Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("FMODUnity.dll", "", "<PrivateImplementationDetails>");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
         NativeFieldInfoPtr_0D24615A655FE4745F683103DE8931F017D0756BF86517167BE478D78A22C87F = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "0D24615A655FE4745F683103DE8931F017D0756BF86517167BE478D78A22C87F");
     }
 

@@ -43,6 +43,16 @@ namespace Il2CppSystem
         public Exception() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Exception>.NativeClassPtr))
         {
         }
+
+        public Exception(string message) : base(Il2CppException.NewNative(message))
+        {
+        }
+
+        public unsafe Exception(string message, Exception innerException) : this(message)
+        {
+            IntPtr field = IL2CPP.FieldAddress(Pointer, IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Exception>.NativeClassPtr, "_innerException"));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, field, IL2CPP.Il2CppObjectBaseToPtr(innerException));
+        }
     }
 
     public class Attribute : Object

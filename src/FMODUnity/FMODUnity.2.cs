@@ -24,7 +24,7 @@ namespace FMODUnity
             Result = result;
         }
 
-        public BankLoadException(string path, string error) : base()
+        public BankLoadException(string path, string error) : base(error)
         {
             Path = path;
             Result = FMOD.RESULT.ERR_INTERNAL;
@@ -42,8 +42,9 @@ namespace FMODUnity
             Location = location;
         }
 
-        public SystemNotInitializedException(Il2CppSystem.Exception inner) : base()
+        public SystemNotInitializedException(Il2CppSystem.Exception inner) : base(null, inner)
         {
+            Result = FMOD.RESULT.ERR_INTERNAL;
         }
 
         public FMOD.RESULT Result;
@@ -59,7 +60,12 @@ namespace FMODUnity
 
         public ThreadAffinityGroup(ThreadAffinityGroup other)
         {
-            threads = other.threads;
+            if (other.threads != null)
+            {
+                threads = new Il2CppSystem.Collections.Generic.List<ThreadType>();
+                for (int i = 0; i < other.threads.Count; i++)
+                    threads.Add(other.threads[i]);
+            }
             affinity = other.affinity;
         }
 

@@ -178,8 +178,11 @@ public unsafe class DataTests
             Assert.Equal(new[] { (ThreadType)3, (ThreadType)1, (ThreadType)2 }, new[] { g.threads[0], g.threads[1], g.threads[2] });
             Assert.Equal(3, g.threads.Count);
         }
+        copy.threads.Add((ThreadType)4);
+        Assert.Equal((3, 4), (group.threads.Count, copy.threads.Count));
         var empty = new ThreadAffinityGroup();
         Assert.NotEqual(IntPtr.Zero, empty.Pointer);
         Assert.Null(empty.threads);
+        Assert.Null(new ThreadAffinityGroup(empty).threads);
     }
 }
