@@ -1,11 +1,5 @@
 namespace FMODUnity
 {
-    using System;
-    using System.Collections.Generic;
-    using System.IO;
-    using UnityEngine;
-    using AOT;
-
     public class VCANotFoundException : Il2CppSystem.Exception
     {
         public VCANotFoundException(string path) : base()
@@ -49,31 +43,5 @@ namespace FMODUnity
 
         public FMOD.RESULT Result;
         public string Location;
-    }
-
-    [Serializable]
-    public partial class ThreadAffinityGroup : Il2CppSystem.Object
-    {
-        public ThreadAffinityGroup()
-        {
-        }
-
-        public ThreadAffinityGroup(ThreadAffinityGroup other)
-        {
-            if (other.threads != null)
-            {
-                threads = new Il2CppSystem.Collections.Generic.List<ThreadType>();
-                for (int i = 0; i < other.threads.Count; i++)
-                    threads.Add(other.threads[i]);
-            }
-            affinity = other.affinity;
-        }
-
-        public ThreadAffinityGroup(ThreadAffinity affinity, params ThreadType[] threads)
-          : this(affinity, new UnhollowerBaseLib.Il2CppStructArray<ThreadType>(threads))
-        { }
-
-        public Il2CppSystem.Collections.Generic.List<ThreadType> threads;
-        public ThreadAffinity affinity;
     }
 }
