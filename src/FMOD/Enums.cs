@@ -45,11 +45,3 @@ namespace FMOD
     {
     }
 }
-
-namespace FMOD.Studio
-{
-    [Flags]
-    public enum SYSTEM_CALLBACK_TYPE : uint
-    {
-    }
-}

@@ -1,14 +1,12 @@
 /*
- * Binds managed types to the audio engine's native studio version class and CPU usage struct in
- * FMODUnity.dll. STUDIO_VERSION exposes two native static string fields as static properties,
- * which copy across the managed and native boundary on every access. Its instance constructor
- * allocates a native object before running the native constructor. CPU_USAGE is a memory image of
- * the native struct, holding a single float at offset zero. As with the other bindings, each
- * static constructor resolves and initialises the native class and caches its handles before the
- * type is first used.
+ * Binds a managed type to the audio engine's native studio version class in FMODUnity.dll.
+ * STUDIO_VERSION exposes two native static string fields as static properties, which copy across
+ * the managed and native boundary on every access. Its instance constructor allocates a native
+ * object before running the native constructor. As with the other bindings, the static
+ * constructor resolves and initialises the native class and caches its handles before the type is
+ * first used.
  */
 using System;
-using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
@@ -95,36 +93,6 @@ namespace FMOD.Studio
             set
             {
                 IL2CPP.il2cpp_field_static_set_value(STUDIO_VERSION.NativeFieldInfoPtr_dllSuffix, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
-            }
-        }
-    }
-}
-namespace FMOD.Studio
-{
-    [StructLayout(LayoutKind.Explicit)]
-    public struct CPU_USAGE
-    {
-        /// <summary>
-        /// update is the struct's only field and sits at offset 0, matching the native layout.
-        /// </summary>
-        [FieldOffset(0)]
-        public float update;
-
-        private static readonly IntPtr NativeFieldInfoPtr_update;
-
-        static CPU_USAGE()
-        {
-            Il2CppClassPointerStore<CPU_USAGE>.NativeClassPtr = IL2CPP.GetIl2CppClass("FMODUnity.dll", "FMOD.Studio", "CPU_USAGE");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CPU_USAGE>.NativeClassPtr);
-            CPU_USAGE.NativeFieldInfoPtr_update = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CPU_USAGE>.NativeClassPtr, "update");
-        }
-
-        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
-        public static Il2CppSystem.Type Il2CppType
-        {
-            get
-            {
-                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<CPU_USAGE>.NativeClassPtr));
             }
         }
     }

@@ -1,15 +1,12 @@
 /*
- * Binds managed wrappers to native types of the audio engine's Studio layer at runtime. Each
- * type's static constructor resolves its native class pointer by assembly, namespace and type
- * name, then caches method or field handles from that pointer, so this lookup must finish before
- * any member uses those handles. The callback wrapper turns managed functions into native
- * delegates, supports combining and removing them, and completes asynchronous calls through the
- * runtime invoker. The two structs fix each field's byte offset explicitly, so their layout does
- * not depend on the managed runtime's field ordering.
+ * Binds a managed wrapper to the native system callback type of the audio engine's Studio layer at
+ * runtime. The static constructor resolves its native class pointer by assembly, namespace and
+ * type name, then caches method handles from that pointer, so this lookup must finish before any
+ * member uses those handles. The wrapper turns managed functions into native delegates, supports
+ * combining and removing them, and completes asynchronous calls through the runtime invoker.
  */
 using System;
 using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
@@ -90,71 +87,5 @@ namespace FMOD.Studio
             // value.
             return *(RESULT*)IL2CPP.il2cpp_object_unbox(temp);
         }
-    }
-
-    [StructLayout(LayoutKind.Explicit)]
-    public struct PARAMETER_ID
-    {
-        static PARAMETER_ID()
-        {
-            Il2CppClassPointerStore<PARAMETER_ID>.NativeClassPtr = IL2CPP.GetIl2CppClass("FMODUnity.dll", "FMOD.Studio", "PARAMETER_ID");
-            // Unlike the callback, this struct runs the native class initializer before it
-            // resolves its field handles.
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PARAMETER_ID>.NativeClassPtr);
-            NativeFieldInfoPtr_data1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PARAMETER_ID>.NativeClassPtr, "data1");
-            NativeFieldInfoPtr_data2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PARAMETER_ID>.NativeClassPtr, "data2");
-        }
-
-        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
-        public static Il2CppSystem.Type Il2CppType
-        {
-            get => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<PARAMETER_ID>.NativeClassPtr));
-        }
-
-        /// <summary>
-        /// data1 and data2 together form one 8-byte identifier, at offsets 0 and 4 with no padding
-        /// between them.
-        /// </summary>
-        [FieldOffset(0)]
-        public uint data1;
-
-        [FieldOffset(4)]
-        public uint data2;
-
-        private static readonly IntPtr NativeFieldInfoPtr_data1;
-
-        private static readonly IntPtr NativeFieldInfoPtr_data2;
-    }
-
-    [StructLayout(LayoutKind.Explicit)]
-    public struct PLUGIN_INSTANCE_PROPERTIES
-    {
-        static PLUGIN_INSTANCE_PROPERTIES()
-        {
-            Il2CppClassPointerStore<PLUGIN_INSTANCE_PROPERTIES>.NativeClassPtr = IL2CPP.GetIl2CppClass("FMODUnity.dll", "FMOD.Studio", "PLUGIN_INSTANCE_PROPERTIES");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PLUGIN_INSTANCE_PROPERTIES>.NativeClassPtr);
-            NativeFieldInfoPtr_name = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PLUGIN_INSTANCE_PROPERTIES>.NativeClassPtr, "name");
-            NativeFieldInfoPtr_dsp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PLUGIN_INSTANCE_PROPERTIES>.NativeClassPtr, "dsp");
-        }
-
-        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
-        public static Il2CppSystem.Type Il2CppType
-        {
-            get => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<PLUGIN_INSTANCE_PROPERTIES>.NativeClassPtr));
-        }
-
-        /// <summary>
-        /// name and dsp are raw native pointers, and dsp begins 8 bytes in, right after name;
-        /// nothing in this struct reads or frees the memory they point to.
-        /// </summary>
-        [FieldOffset(0)]
-        public IntPtr name;
-
-        [FieldOffset(8)]
-        public IntPtr dsp;
-
-        private static readonly IntPtr NativeFieldInfoPtr_name;
-
-        private static readonly IntPtr NativeFieldInfoPtr_dsp;
     }
 }
