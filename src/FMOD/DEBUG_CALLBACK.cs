@@ -45,11 +45,11 @@ namespace FMOD
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr value = default;
-            void** ptr = stackalloc void*[1 * (sizeof(void*))];
+            void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_RESULT_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
             Il2CppException.RaiseExceptionIfNecessary(value);
-            return *(RESULT*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(RESULT*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;

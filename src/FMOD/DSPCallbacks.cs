@@ -152,12 +152,12 @@ namespace FMOD
 
         public static DSP_ALLOC_FUNC operator +(DSP_ALLOC_FUNC a, DSP_ALLOC_FUNC b)
         {
-            return Il2CppSystem.Delegate.Combine((Il2CppSystem.Delegate) a, (Il2CppSystem.Delegate) b).Cast<DSP_ALLOC_FUNC>();
+            return Il2CppSystem.Delegate.Combine(a, b).Cast<DSP_ALLOC_FUNC>();
         }
 
         public static DSP_ALLOC_FUNC operator -(DSP_ALLOC_FUNC a, DSP_ALLOC_FUNC b)
         {
-            Il2CppSystem.Delegate obj = Il2CppSystem.Delegate.Remove((Il2CppSystem.Delegate) a, (Il2CppSystem.Delegate) b);
+            Il2CppSystem.Delegate obj = Il2CppSystem.Delegate.Remove(a, b);
             if (obj != null)
                 return obj.Cast<DSP_ALLOC_FUNC>();
             return null;
@@ -215,12 +215,12 @@ namespace FMOD
 
         public static DSP_REALLOC_FUNC operator +(DSP_REALLOC_FUNC a, DSP_REALLOC_FUNC b)
         {
-            return Il2CppSystem.Delegate.Combine((Il2CppSystem.Delegate) a, (Il2CppSystem.Delegate) b).Cast<DSP_REALLOC_FUNC>();
+            return Il2CppSystem.Delegate.Combine(a, b).Cast<DSP_REALLOC_FUNC>();
         }
 
         public static DSP_REALLOC_FUNC operator -(DSP_REALLOC_FUNC a, DSP_REALLOC_FUNC b)
         {
-            Il2CppSystem.Delegate obj = Il2CppSystem.Delegate.Remove((Il2CppSystem.Delegate) a, (Il2CppSystem.Delegate) b);
+            Il2CppSystem.Delegate obj = Il2CppSystem.Delegate.Remove(a, b);
             if (obj != null)
                 return obj.Cast<DSP_REALLOC_FUNC>();
             return null;
@@ -277,12 +277,12 @@ namespace FMOD
 
         public static DSP_FREE_FUNC operator +(DSP_FREE_FUNC a, DSP_FREE_FUNC b)
         {
-            return Il2CppSystem.Delegate.Combine((Il2CppSystem.Delegate) a, (Il2CppSystem.Delegate) b).Cast<DSP_FREE_FUNC>();
+            return Il2CppSystem.Delegate.Combine(a, b).Cast<DSP_FREE_FUNC>();
         }
 
         public static DSP_FREE_FUNC operator -(DSP_FREE_FUNC a, DSP_FREE_FUNC b)
         {
-            Il2CppSystem.Delegate obj = Il2CppSystem.Delegate.Remove((Il2CppSystem.Delegate) a, (Il2CppSystem.Delegate) b);
+            Il2CppSystem.Delegate obj = Il2CppSystem.Delegate.Remove(a, b);
             if (obj != null)
                 return obj.Cast<DSP_FREE_FUNC>();
             return null;
@@ -339,12 +339,12 @@ namespace FMOD
 
         public static DSP_LOG_FUNC operator +(DSP_LOG_FUNC a, DSP_LOG_FUNC b)
         {
-            return Il2CppSystem.Delegate.Combine((Il2CppSystem.Delegate) a, (Il2CppSystem.Delegate) b).Cast<DSP_LOG_FUNC>();
+            return Il2CppSystem.Delegate.Combine(a, b).Cast<DSP_LOG_FUNC>();
         }
 
         public static DSP_LOG_FUNC operator -(DSP_LOG_FUNC a, DSP_LOG_FUNC b)
         {
-            Il2CppSystem.Delegate obj = Il2CppSystem.Delegate.Remove((Il2CppSystem.Delegate) a, (Il2CppSystem.Delegate) b);
+            Il2CppSystem.Delegate obj = Il2CppSystem.Delegate.Remove(a, b);
             if (obj != null)
                 return obj.Cast<DSP_LOG_FUNC>();
             return null;

@@ -25,7 +25,7 @@ public sealed class FILE_ASYNCDONE_FUNC : Il2CppSystem.MulticastDelegate
 		*obj = IL2CPP.Il2CppObjectBaseToPtr(result);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_RESULT_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return *(RESULT*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(RESULT*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	public FILE_ASYNCDONE_FUNC(IntPtr pointer)

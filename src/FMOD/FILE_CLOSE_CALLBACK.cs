@@ -20,13 +20,13 @@ public sealed class FILE_CLOSE_CALLBACK : Il2CppSystem.MulticastDelegate
 	[CallerCount(1)]
 	public unsafe RESULT EndInvoke(Il2CppSystem.IAsyncResult result)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		IntPtr* arguments = stackalloc IntPtr[1];
-		*arguments = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)result);
-		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_RESULT_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arguments, ref exception);
+		*arguments = IL2CPP.Il2CppObjectBaseToPtr(result);
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_RESULT_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(RESULT*)(IntPtr)IL2CPP.il2cpp_object_unbox(returnValue);
+		return *(RESULT*)IL2CPP.il2cpp_object_unbox(returnValue);
 	}
 
 	public FILE_CLOSE_CALLBACK(IntPtr pointer)
@@ -54,21 +54,21 @@ public sealed class FILE_CLOSE_CALLBACK : Il2CppSystem.MulticastDelegate
 
 	public static implicit operator FILE_CLOSE_CALLBACK(Func<IntPtr, IntPtr, RESULT> function)
 	{
-		return DelegateSupport.ConvertDelegate<FILE_CLOSE_CALLBACK>((Delegate)function);
+		return DelegateSupport.ConvertDelegate<FILE_CLOSE_CALLBACK>(function);
 	}
 
 	public static FILE_CLOSE_CALLBACK operator +(FILE_CLOSE_CALLBACK left, FILE_CLOSE_CALLBACK right)
 	{
-		return ((Il2CppObjectBase)Il2CppSystem.Delegate.Combine((Il2CppSystem.Delegate)(object)left, (Il2CppSystem.Delegate)(object)right)).Cast<FILE_CLOSE_CALLBACK>();
+		return Il2CppSystem.Delegate.Combine(left, right).Cast<FILE_CLOSE_CALLBACK>();
 	}
 
 	public static FILE_CLOSE_CALLBACK operator -(FILE_CLOSE_CALLBACK left, FILE_CLOSE_CALLBACK right)
 	{
-		Il2CppSystem.Delegate remaining = Il2CppSystem.Delegate.Remove((Il2CppSystem.Delegate)(object)left, (Il2CppSystem.Delegate)(object)right);
+		Il2CppSystem.Delegate remaining = Il2CppSystem.Delegate.Remove(left, right);
 		if (remaining != null)
 		{
-			remaining = ((Il2CppObjectBase)remaining).Cast<FILE_CLOSE_CALLBACK>();
+			remaining = remaining.Cast<FILE_CLOSE_CALLBACK>();
 		}
-		return (FILE_CLOSE_CALLBACK)(object)remaining;
+		return (FILE_CLOSE_CALLBACK)remaining;
 	}
 }

@@ -218,23 +218,22 @@ public class IChannelControl : Il2CppObjectBase
     {
         // Converts this wrapper to its native pointer and discards the result. The same conversion
         // is repeated below as the invoke target.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-        // stop takes no parameters, so the argument array passed to the runtime is a null pointer
-        // rather than an allocated slot array.
-        IntPtr* ptr = null;
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The runtime writes a native exception pointer here if the call throws; it starts at
         // zero.
         IntPtr thrownException = default(IntPtr);
         // Resolves the abstract stop handle against this object's actual native class, then
         // invokes the result with this object as target. Resolving first means a native override
         // is the code that runs, not the abstract declaration.
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), (IntPtr)NativeMethodInfoPtr_stop_Public_Abstract_Virtual_New_RESULT_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref thrownException);
+        // stop takes no parameters, so the argument array passed to the runtime is a null pointer
+        // rather than an allocated slot array.
+        IntPtr boxedResult = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_stop_Public_Abstract_Virtual_New_RESULT_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref thrownException);
         // Turns a reported native exception into a managed one before the return value is read. A
         // failed call therefore never reaches the unbox below.
         Il2CppException.RaiseExceptionIfNecessary(thrownException);
         // The runtime hands back the RESULT enum boxed as a native object. Unboxing gives a
         // pointer to its payload, which is read as a RESULT.
-        return *(RESULT*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr2);
+        return *(RESULT*)IL2CPP.il2cpp_object_unbox(boxedResult);
     }
 
     /// <summary>
@@ -247,21 +246,21 @@ public class IChannelControl : Il2CppObjectBase
     {
         // Converts this wrapper to its native pointer with the NotNull variant and discards the
         // result. The conversion is done again when the invoke target is built.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // One stack slot per parameter. setCallback has exactly one, so the array length is 1 and
         // slot 0 holds the callback pointer.
-        IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)callback);
+        IntPtr* arguments = stackalloc IntPtr[1];
+        *arguments = IL2CPP.Il2CppObjectBaseToPtr(callback);
         // Starts at zero; the invoke stores a native exception pointer here if the call throws.
         IntPtr thrownException = default(IntPtr);
         // Same dispatch pattern as stop. The handle is resolved against the object's real native
         // class, then invoked with this object and the one-slot argument array.
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), (IntPtr)NativeMethodInfoPtr_setCallback_Public_Abstract_Virtual_New_RESULT_CHANNELCONTROL_CALLBACK_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref thrownException);
+        IntPtr boxedResult = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_setCallback_Public_Abstract_Virtual_New_RESULT_CHANNELCONTROL_CALLBACK_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref thrownException);
         // Rethrows a native failure as a managed exception, so the unbox only happens after the
         // call completed.
         Il2CppException.RaiseExceptionIfNecessary(thrownException);
         // Reads the RESULT value out of the boxed object returned by the invoke.
-        return *(RESULT*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr2);
+        return *(RESULT*)IL2CPP.il2cpp_object_unbox(boxedResult);
     }
 
     /// <summary>

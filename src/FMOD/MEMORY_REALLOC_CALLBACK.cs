@@ -25,7 +25,7 @@ public sealed class MEMORY_REALLOC_CALLBACK : Il2CppSystem.MulticastDelegate
 		*obj = IL2CPP.Il2CppObjectBaseToPtr(result);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return *(IntPtr*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(IntPtr*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	public MEMORY_REALLOC_CALLBACK(IntPtr pointer)

@@ -32,7 +32,7 @@ namespace FMOD
             // Must run before unboxing, because a call that reported an exception gives no usable
             // boxed result.
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(Int32*) (IntPtr) UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
+            return *(Int32*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
         }
     
         static MarshalHelper()

@@ -12,7 +12,7 @@ public class FMODEventMixerBehaviour : PlayableBehaviour
     public unsafe FMODEventMixerBehaviour() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FMODEventMixerBehaviour>.NativeClassPtr))
     {
         nint num = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, ref num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -37,12 +37,12 @@ public class FMODEventMixerBehaviour : PlayableBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_volume));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_volume));
             return *(float*)intPtr;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_volume));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_volume));
             *(float*)intPtr = value;
         }
     }

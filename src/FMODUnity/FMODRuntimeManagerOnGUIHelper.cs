@@ -13,7 +13,7 @@ public class FMODRuntimeManagerOnGUIHelper : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint num = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGUI_Private_Void_0, this.Pointer, (void**)null, ref num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGUI_Private_Void_0, this.Pointer, null, ref num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -21,7 +21,7 @@ public class FMODRuntimeManagerOnGUIHelper : MonoBehaviour
     public unsafe FMODRuntimeManagerOnGUIHelper() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FMODRuntimeManagerOnGUIHelper>.NativeClassPtr))
     {
         nint num = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, ref num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -46,14 +46,14 @@ public class FMODRuntimeManagerOnGUIHelper : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetRuntimeManager));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetRuntimeManager));
             IntPtr intPtr2 = *(IntPtr*)intPtr;
             return intPtr2 != IntPtr.Zero ? new RuntimeManager(intPtr2) : null;
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetRuntimeManager)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetRuntimeManager)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

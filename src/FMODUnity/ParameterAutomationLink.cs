@@ -25,7 +25,7 @@ namespace FMODUnity
         {
             // exc receives any exception raised by the native constructor, and
             // RaiseExceptionIfNecessary rethrows it as a managed exception.
-            IntPtr exc = new IntPtr(0);
+            IntPtr exc = IntPtr.Zero;
 
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -11,7 +11,7 @@ public class PlatformCallbackHandler : ScriptableObject
     public unsafe PlatformCallbackHandler() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlatformCallbackHandler>.NativeClassPtr))
     {
         nint num = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, ref num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 

@@ -319,7 +319,7 @@ namespace FMODUnity
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(StudioEventEmitter.NativeFieldInfoPtr_SnapshotString, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(StudioEventEmitter.NativeFieldInfoPtr_SnapshotString, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 

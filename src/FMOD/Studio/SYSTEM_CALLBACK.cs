@@ -78,7 +78,7 @@ namespace FMOD.Studio
             // one-slot array on the stack because the invoker takes its arguments as an array of
             // pointers.
             IntPtr* ptrPtr = stackalloc IntPtr[1];
-            *ptrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)result);
+            *ptrPtr = IL2CPP.Il2CppObjectBaseToPtr(result);
             IntPtr temp = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_RESULT_IAsyncResult_0, this.Pointer, (void**)ptrPtr, ref exc);
             // A native exception reported through exc is raised here as a managed exception before
             // the return value is read.
