@@ -15,9 +15,9 @@ public class FMODAsset : ScriptableObject
 	public unsafe FMODAsset()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FMODAsset>.NativeClassPtr))
 	{
-		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(FMODAsset.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(FMODAsset.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	static FMODAsset()

@@ -14,9 +14,9 @@ public class FMOD_Listener : MonoBehaviour
 	public unsafe FMOD_Listener()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FMOD_Listener>.NativeClassPtr))
 	{
-		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(FMOD_Listener.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(FMOD_Listener.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	static FMOD_Listener()

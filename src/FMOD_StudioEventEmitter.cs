@@ -18,9 +18,9 @@ public class FMOD_StudioEventEmitter : MonoBehaviour
 	public unsafe FMOD_StudioEventEmitter()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FMOD_StudioEventEmitter>.NativeClassPtr))
 	{
-		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(FMOD_StudioEventEmitter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(FMOD_StudioEventEmitter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	static FMOD_StudioEventEmitter()

@@ -18,15 +18,14 @@ namespace Cpp2IlInjected
     {
         /// <summary>
         /// Allocates a bare native instance, binds this proxy to it, then runs the native
-        /// parameterless constructor; a native exception passed back in delegateArg is rethrown.
+        /// parameterless constructor; a native exception passed back in exc is rethrown.
         /// </summary>
         [CallerCount(0)]
         public unsafe AddressAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AddressAttribute>.NativeClassPtr))
         {
-            IntPtr* intPtr = null;
-            IntPtr delegateArg = default(IntPtr);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref delegateArg);
-            Il2CppException.RaiseExceptionIfNecessary(delegateArg);
+            IntPtr exc = default(IntPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>

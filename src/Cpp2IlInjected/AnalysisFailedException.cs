@@ -51,7 +51,7 @@ namespace Cpp2IlInjected
             // native string, into the invoke call.
             void** ptr = stackalloc void*[1];
             *(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(message);
-            IntPtr e = IL2CPP.il2cpp_runtime_invoke(AnalysisFailedException.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(AnalysisFailedException.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }

@@ -71,8 +71,7 @@ namespace Cpp2IlInjected
         {
             IntPtr exc = default(IntPtr);
             // A null argument array is enough because the native constructor takes no parameters.
-            void** ptr = null;
-            IntPtr e = IL2CPP.il2cpp_runtime_invoke(MetadataOffsetAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(MetadataOffsetAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             // If the native call threw, exc holds that exception and it is raised here as a
             // managed one. Otherwise construction ends normally.
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -45,10 +45,9 @@ namespace Cpp2IlInjected
         public unsafe TokenAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TokenAttribute>.NativeClassPtr))
         {
             IntPtr exc = default(IntPtr);
-            void** ptr = null;
-            // Same steps as the other parameterless constructor: allocate the object, invoke the
+            // Same steps as MetadataOffsetAttribute's constructor: allocate the object, invoke the
             // native constructor with no arguments, then raise any exception it reported.
-            IntPtr e = IL2CPP.il2cpp_runtime_invoke(TokenAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(TokenAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -115,11 +115,11 @@ namespace FMOD
         public unsafe IntPtr EndInvoke(Il2CppSystem.IAsyncResult result)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exc = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase) result);
-            IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DSP_ALLOC_FUNC.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this), (void**) ptr, ref obj);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DSP_ALLOC_FUNC.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this), (void**) ptr, ref exc);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(IntPtr*) UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
@@ -178,11 +178,11 @@ namespace FMOD
         public unsafe IntPtr EndInvoke(Il2CppSystem.IAsyncResult result)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exc = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase) result);
-            IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DSP_REALLOC_FUNC.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this), (void**) ptr, ref obj);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DSP_REALLOC_FUNC.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this), (void**) ptr, ref exc);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(IntPtr*) UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
@@ -241,11 +241,11 @@ namespace FMOD
         public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exc = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase) result);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DSP_FREE_FUNC.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this), (void**) ptr, ref obj);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(obj);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DSP_FREE_FUNC.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this), (void**) ptr, ref exc);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
 		static DSP_FREE_FUNC()
@@ -303,11 +303,11 @@ namespace FMOD
         public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exc = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase) result);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DSP_LOG_FUNC.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this), (void**) ptr, ref obj);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(obj);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DSP_LOG_FUNC.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this), (void**) ptr, ref exc);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
 		static DSP_LOG_FUNC()

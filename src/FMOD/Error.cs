@@ -21,11 +21,11 @@ namespace FMOD
 		[CallerCount(786)]
 		public unsafe Error() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Error>.NativeClassPtr))
 		{
-			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(Error.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr exc = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(Error.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			// A non-zero exception pointer from the native call is turned into a managed exception
 			// here, so a failing native constructor surfaces to the caller.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		static Error()

@@ -53,11 +53,11 @@ public struct GUID
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 215073, XrefRangeEnd = 215082, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static GUID Parse(string s)
 	{
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(s);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(GUID.NativeMethodInfoPtr_Parse_Public_Static_GUID_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(GUID.NativeMethodInfoPtr_Parse_Public_Static_GUID_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(GUID*)IL2CPP.il2cpp_object_unbox(ptr2);
 	}
 

@@ -44,11 +44,11 @@ namespace FMOD
         public unsafe RESULT EndInvoke(Il2CppSystem.IAsyncResult result)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value = default;
+            IntPtr exc = default;
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_RESULT_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_RESULT_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(RESULT*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 

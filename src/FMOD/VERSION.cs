@@ -18,9 +18,9 @@ public class VERSION : Il2CppSystem.Object
 	public unsafe VERSION()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VERSION>.NativeClassPtr))
 	{
-		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(VERSION.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(VERSION.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	static VERSION()

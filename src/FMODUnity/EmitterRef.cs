@@ -22,15 +22,14 @@ namespace FMODUnity
         /// <summary>
         /// Allocates a bare native instance, binds this proxy to it through the pointer
         /// constructor, and then runs the native parameterless constructor with no arguments; an
-        /// exception reported through delegateArg is rethrown on the managed side.
+        /// exception reported through exc is rethrown on the managed side.
         /// </summary>
         [CallerCount(786)]
         public unsafe EmitterRef() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EmitterRef>.NativeClassPtr))
         {
-            IntPtr* intPtr = null;
-            IntPtr delegateArg = default(IntPtr);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref delegateArg);
-            Il2CppException.RaiseExceptionIfNecessary(delegateArg);
+            IntPtr exc = default(IntPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         static EmitterRef()

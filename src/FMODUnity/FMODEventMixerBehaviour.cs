@@ -11,9 +11,9 @@ public class FMODEventMixerBehaviour : PlayableBehaviour
     [CallerCount(0)]
     public unsafe FMODEventMixerBehaviour() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FMODEventMixerBehaviour>.NativeClassPtr))
     {
-        nint num = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        nint exc = default(nint);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     static FMODEventMixerBehaviour()

@@ -11,9 +11,9 @@ public class FMODEventTrack : TrackAsset
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 220434, XrefRangeEnd = 220442, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe FMODEventTrack() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FMODEventTrack>.NativeClassPtr))
     {
-        nint num = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        nint exc = default(nint);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     static FMODEventTrack()

@@ -12,17 +12,17 @@ public class FMODRuntimeManagerOnGUIHelper : MonoBehaviour
     public unsafe void OnGUI()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint num = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGUI_Private_Void_0, this.Pointer, null, ref num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        nint exc = default(nint);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGUI_Private_Void_0, this.Pointer, null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(61)]
     public unsafe FMODRuntimeManagerOnGUIHelper() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FMODRuntimeManagerOnGUIHelper>.NativeClassPtr))
     {
-        nint num = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        nint exc = default(nint);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     static FMODRuntimeManagerOnGUIHelper()

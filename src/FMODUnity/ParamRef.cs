@@ -11,9 +11,9 @@ public class ParamRef : Il2CppSystem.Object
     [CallerCount(786)]
     public unsafe ParamRef() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ParamRef>.NativeClassPtr))
     {
-        nint num = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        nint exc = default(nint);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     static ParamRef()

@@ -75,8 +75,7 @@ namespace FMODUnity
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr* intPtr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.NativeMethodInfoPtr_get_EventDescription_Public_EventDescription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.NativeMethodInfoPtr_get_EventDescription_Public_EventDescription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(EventDescription*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -89,8 +88,7 @@ namespace FMODUnity
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr* intPtr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.NativeMethodInfoPtr_get_EventInstance_Public_EventInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.NativeMethodInfoPtr_get_EventInstance_Public_EventInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(EventInstance*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -103,8 +101,7 @@ namespace FMODUnity
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr* intPtr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.NativeMethodInfoPtr_get_IsActive_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.NativeMethodInfoPtr_get_IsActive_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -118,8 +115,7 @@ namespace FMODUnity
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr* intPtr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.NativeMethodInfoPtr_get_MaxDistance_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.NativeMethodInfoPtr_get_MaxDistance_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -343,8 +339,7 @@ namespace FMODUnity
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), StudioEventEmitter.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), StudioEventEmitter.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -353,8 +348,7 @@ namespace FMODUnity
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.NativeMethodInfoPtr_OnApplicationQuit_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.NativeMethodInfoPtr_OnApplicationQuit_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -364,8 +358,7 @@ namespace FMODUnity
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), StudioEventEmitter.NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), StudioEventEmitter.NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -375,8 +368,7 @@ namespace FMODUnity
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.NativeMethodInfoPtr_Lookup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.NativeMethodInfoPtr_Lookup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -386,8 +378,7 @@ namespace FMODUnity
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.NativeMethodInfoPtr_Play_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.NativeMethodInfoPtr_Play_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -397,8 +388,7 @@ namespace FMODUnity
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.NativeMethodInfoPtr_PlayInstance_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.NativeMethodInfoPtr_PlayInstance_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -408,8 +398,7 @@ namespace FMODUnity
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.NativeMethodInfoPtr_Stop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.NativeMethodInfoPtr_Stop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -419,8 +408,7 @@ namespace FMODUnity
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.NativeMethodInfoPtr_StopInstance_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.NativeMethodInfoPtr_StopInstance_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -430,8 +418,7 @@ namespace FMODUnity
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.NativeMethodInfoPtr_IsPlaying_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.NativeMethodInfoPtr_IsPlaying_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -441,8 +428,7 @@ namespace FMODUnity
 		public unsafe StudioEventEmitter() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StudioEventEmitter>.NativeClassPtr))
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -597,8 +583,7 @@ namespace FMODUnity
 			public unsafe __c__DisplayClass37_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StudioEventEmitter.__c__DisplayClass37_0>.NativeClassPtr))
 			{
 				IntPtr exc = default(IntPtr);
-				IntPtr* intPtr = null;
-				IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.__c__DisplayClass37_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.__c__DisplayClass37_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -665,8 +650,7 @@ namespace FMODUnity
 			public unsafe __c__DisplayClass38_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StudioEventEmitter.__c__DisplayClass38_0>.NativeClassPtr))
 			{
 				IntPtr exc = default(IntPtr);
-				IntPtr* intPtr = null;
-				IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.__c__DisplayClass38_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.__c__DisplayClass38_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 

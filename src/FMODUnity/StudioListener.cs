@@ -172,44 +172,44 @@ namespace FMODUnity
             // The result is discarded; the call only makes the method fail early when this wrapper
             // holds no native object.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exc = IntPtr.Zero;
             // Invokes the native method on this object with no arguments; if it throws, the native
-            // exception pointer is written into intPtr.
-            IntPtr exc = IL2CPP.il2cpp_runtime_invoke(StudioListener.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            // exception pointer is written into exc.
+            IL2CPP.il2cpp_runtime_invoke(StudioListener.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             // Converts a non-zero exception pointer into a managed exception, so native failures
             // surface to the caller.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 224140, XrefRangeEnd = 224144, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void OnDisable()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exc = IntPtr.Zero;
             // Same invoke-and-rethrow sequence, targeting the native disable handler.
-            IntPtr exc = IL2CPP.il2cpp_runtime_invoke(StudioListener.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(StudioListener.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 224144, XrefRangeEnd = 224145, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void Update()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exc = IntPtr.Zero;
             // Same sequence for the native per-frame update.
-            IntPtr exc = IL2CPP.il2cpp_runtime_invoke(StudioListener.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(StudioListener.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         [CallerCount(1), CachedScanResults(RefRangeStart = 224167, RefRangeEnd = 224168, XrefRangeStart = 224145, XrefRangeEnd = 224167, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void SetListenerLocation()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exc = IntPtr.Zero;
             // Same sequence for the method that passes the listener's location to the sound
             // engine.
-            IntPtr exc = IL2CPP.il2cpp_runtime_invoke(StudioListener.NativeMethodInfoPtr_SetListenerLocation_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(StudioListener.NativeMethodInfoPtr_SetListenerLocation_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         /// <summary>
@@ -219,11 +219,11 @@ namespace FMODUnity
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 224168, XrefRangeEnd = 224169, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe StudioListener() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StudioListener>.NativeClassPtr))
         {
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exc = IntPtr.Zero;
             // Runs the native constructor on the object just allocated; failures rethrow through
             // the same exception check.
-            IntPtr exc = IL2CPP.il2cpp_runtime_invoke(StudioListener.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(StudioListener.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         static StudioListener()
