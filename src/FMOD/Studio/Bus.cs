@@ -101,8 +101,7 @@ namespace FMOD.Studio
         {
             get
             {
-                IntPtr type = IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Bus>.NativeClassPtr);
-                return Il2CppSystem.Type.internal_from_handle(type);
+                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Bus>.NativeClassPtr));
             }
         }
     }
