@@ -23,9 +23,9 @@ public sealed class FILE_ASYNCDONE_FUNC : Il2CppSystem.MulticastDelegate
 		IntPtr exc = default(IntPtr);
 		IntPtr* obj = stackalloc IntPtr[1];
 		*obj = IL2CPP.Il2CppObjectBaseToPtr(result);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_RESULT_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_RESULT_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(RESULT*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(RESULT*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	public FILE_ASYNCDONE_FUNC(IntPtr pointer)

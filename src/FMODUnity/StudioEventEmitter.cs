@@ -75,9 +75,9 @@ namespace FMODUnity
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.NativeMethodInfoPtr_get_EventDescription_Public_EventDescription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.NativeMethodInfoPtr_get_EventDescription_Public_EventDescription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(EventDescription*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(EventDescription*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -88,9 +88,9 @@ namespace FMODUnity
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.NativeMethodInfoPtr_get_EventInstance_Public_EventInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.NativeMethodInfoPtr_get_EventInstance_Public_EventInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(EventInstance*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(EventInstance*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -101,9 +101,9 @@ namespace FMODUnity
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.NativeMethodInfoPtr_get_IsActive_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.NativeMethodInfoPtr_get_IsActive_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -115,9 +115,9 @@ namespace FMODUnity
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.NativeMethodInfoPtr_get_MaxDistance_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.NativeMethodInfoPtr_get_MaxDistance_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -418,9 +418,9 @@ namespace FMODUnity
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.NativeMethodInfoPtr_IsPlaying_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StudioEventEmitter.NativeMethodInfoPtr_IsPlaying_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CallerCount(0)]
